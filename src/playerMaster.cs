@@ -14,6 +14,10 @@ public class playerMaster : MonoBehaviour {
 
 	}
 	
+	public virtual void Remove () {
+		Destroy(gameObject);
+	}
+	
 	public virtual void Update () {
 		if(Input.GetKeyDown(KeyCode.Escape))
 			Application.LoadLevel("loaderTitle");
